@@ -1,0 +1,7 @@
+public class Enums
+{
+	public enum Screen
+	{
+		Splash
+	}
+}
